@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class J_EasyButtonTemplate : MonoBehaviour
+{
+    /// <summary>
+    /// Empty hook; nothing in this class adds behaviour beyond being a component.
+    /// </summary>
+    public virtual void Main()
+    {
+
+    }
+}
