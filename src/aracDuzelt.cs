@@ -23,15 +23,11 @@ public class aracDuzelt : MonoBehaviour
 			{
 				// Zeroing x, y and z leaves only w, so the car ends with no rotation at all,
 				// facing the world default.
-				Quaternion rot = araba.gameObject.transform.rotation;
+				Quaternion rot = araba.transform.rotation;
 				rot.x = 0;
-				araba.gameObject.transform.rotation = rot;
-				rot = araba.gameObject.transform.rotation;
 				rot.y = 0;
-				araba.gameObject.transform.rotation = rot;
-				rot = araba.gameObject.transform.rotation;
 				rot.z = 0;
-				araba.gameObject.transform.rotation = rot;
+				araba.transform.rotation = rot;
 				saniye = 3;
 			}
 		}

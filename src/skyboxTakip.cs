@@ -14,8 +14,6 @@ public class skyboxTakip : MonoBehaviour {
 		// Only x and z follow this object; the sky keeps its own height.
 		Vector3 skyPos = skybox.transform.position;
 		skyPos.z = transform.position.z;
-		skybox.transform.position = skyPos;
-		skyPos = skybox.transform.position;
 		skyPos.x = transform.position.x;
 		skybox.transform.position = skyPos;
 	}

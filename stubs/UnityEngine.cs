@@ -36,7 +36,6 @@ namespace UnityEngine
 		public bool activeSelf { get; private set; } = true;
 
 		public GameObject(string name) { this.name = name; scene.Add(this); }
-		public GameObject gameObject => this;
 		public Camera camera => GetComponent<Camera>();
 		public void SetActive(bool value) => activeSelf = value;
 		public T AddComponent<T>() where T : Component, new() { T c = new T { gameObject = this }; components.Add(c); return c; }
